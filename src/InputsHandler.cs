@@ -34,15 +34,15 @@ namespace IO_Board
                 if (env.inputsState[i] > env.keepTime)
                 {
                     // Capping means a value set far above keepTime still expires after keepTime,
-                    // e.g. keepTime 100 gives at most 20 passes.
+                    // e.g. keepTime 100 gives at most 100 passes.
                     env.inputsState[i] = env.keepTime;
                 }
                 // Przejście do stanu niskiego impulsu
                 if (env.inputsState[i] > 0)
                 {
-                    // Fixed step of 5 matches the sleep; a value not divisible by 5 ends slightly
-                    // negative, e.g. 7 becomes 2 then -3.
-                    env.inputsState[i] -= 5;
+                    // One step per pass of about 5 ms, one unit of the track bar, so every
+                    // counter ends at exactly 0.
+                    env.inputsState[i]--;
                 }
             }
         }
