@@ -204,8 +204,7 @@ namespace IO_Board.Tests
             {
                 string seen = "";
                 rig.Do(() => rig.Control<Label>("statesReadingStatusValue").TextChanged += (s, e) => seen += ((Label)s).Text + "|");
-                rig.NextPolls();
-                Assert.Contains("R, U|-|R, U|-|", rig.Get(() => seen));
+                Rig.WaitFor(() => rig.Get(() => seen).Contains("R, U|-|R, U|-|"), "two polls shown");
             }
         }
 

@@ -105,7 +105,8 @@ namespace IO_Board.Tests
             }
             finally
             {
-                foreach (string port in ports)
+                // Back in the order stubs/with-board made them, so that /dev/ttyUSB0 is listed first again
+                foreach (string port in ports.Reverse())
                     File.Move(port.Replace("tty", "hidden-tty"), port);
             }
         }
