@@ -23,7 +23,7 @@ namespace IO_Board.Tests
             return program;
         }
 
-        static Form OpenForm(Func<Form, bool> which)
+        internal static Form OpenForm(Func<Form, bool> which)
         {
             Form form = null;
             Rig.WaitFor(() => (form = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(which)) != null, "a window");

@@ -93,8 +93,7 @@ namespace IO_Board.Tests
             try
             {
                 Thread program = JobTests.StartProgram();
-                Form box = null;
-                Rig.WaitFor(() => (box = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Text == "Error")) != null, "the message");
+                Form box = JobTests.OpenForm(form => form.Text == "Error");
                 // The message box keeps its text in a field of its own
                 Assert.Contains(box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance),
                     field => (field.GetValue(box) as string ?? "").StartsWith("COM port not found"));
