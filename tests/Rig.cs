@@ -120,7 +120,6 @@ namespace IO_Board.Tests
         public readonly RuntimeEnvironment env = new RuntimeEnvironment();
         public readonly Board board = new Board("/dev/ioboard0");
         public GUI gui;
-        public CommunicationHandler communicationHandler;
         public Thread communicationHandlerThread;
         public Thread inputsHandlerThread;
         readonly Thread uiThread;
@@ -131,7 +130,8 @@ namespace IO_Board.Tests
             uiThread = new Thread(() =>
             {
                 gui = new GUI(env);
-                communicationHandler = new CommunicationHandler(env);
+                // As Program.Main joins them
+                CommunicationHandler communicationHandler = new CommunicationHandler(env);
                 communicationHandlerThread = new Thread(communicationHandler.Run);
                 communicationHandlerThread.Start();
                 inputsHandlerThread = new Thread(new InputsHandler(env).Run);
@@ -215,7 +215,7 @@ namespace IO_Board.Tests
             }
         }
 
-        [DllImport("libc", SetLastError = true)]
+        [DllImport("libc")]
         static extern int readlink(string path, byte[] buffer, int size);
 
         static string LinkTarget(string path)
