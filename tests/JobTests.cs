@@ -97,9 +97,9 @@ namespace IO_Board.Tests
                 rig.Address(3);
                 rig.Click("relay2on");
                 rig.Click("relay7on");
-                Rig.WaitFor(() => rig.LastRelays().SequenceEqual(new byte[] { 0, 1, 0, 0, 0, 0, 1, 0 }), "relays 2 and 7 on");
+                rig.WaitForRelays("relays 2 and 7 on", 0, 1, 0, 0, 0, 0, 1, 0);
                 rig.Click("relay2off");
-                Rig.WaitFor(() => rig.LastRelays().SequenceEqual(new byte[] { 0, 0, 0, 0, 0, 0, 1, 0 }), "relay 2 off");
+                rig.WaitForRelays("relay 2 off", 0, 0, 0, 0, 0, 0, 1, 0);
             }
         }
 

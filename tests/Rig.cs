@@ -205,6 +205,12 @@ namespace IO_Board.Tests
             return board.Sent('W').Last().Skip(4).Take(8).ToArray();
         }
 
+        /// <summary>Waits until the relays written to the board are the given ones.</summary>
+        public void WaitForRelays(string what, params byte[] relays)
+        {
+            WaitFor(() => LastRelays().SequenceEqual(relays), what);
+        }
+
         public static void WaitFor(Func<bool> condition, string what)
         {
             Stopwatch watch = Stopwatch.StartNew();

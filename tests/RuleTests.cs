@@ -49,11 +49,11 @@ namespace IO_Board.Tests
                 rig.Click("relay3ibi1");
                 rig.Click("relay3ibi2");
 
-                Rig.WaitFor(() => rig.LastRelays().SequenceEqual(new byte[] { 1, 0, 1, 0, 0, 0, 0, 0 }), "OR: relays 1 and 3 on");
+                rig.WaitForRelays("OR: relays 1 and 3 on", 1, 0, 1, 0, 0, 0, 0, 0);
                 rig.Click("inputBasedModeAndRadioButton");
-                Rig.WaitFor(() => rig.LastRelays().SequenceEqual(new byte[] { 1, 0, 0, 0, 0, 0, 0, 0 }), "AND: relay 1 on");
+                rig.WaitForRelays("AND: relay 1 on", 1, 0, 0, 0, 0, 0, 0, 0);
                 rig.Click("inputBasedModeOrRadioButton");
-                Rig.WaitFor(() => rig.LastRelays().SequenceEqual(new byte[] { 1, 0, 1, 0, 0, 0, 0, 0 }), "OR again");
+                rig.WaitForRelays("OR again", 1, 0, 1, 0, 0, 0, 0, 0);
             }
         }
 
