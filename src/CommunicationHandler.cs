@@ -46,37 +46,43 @@ namespace IO_Board
         public void Run()
         {
             openNewSerialPort();
-            do
+            try
             {
-                // Reopens the port when env.comPort has been changed while the loop is running.
-                if (!env.comPort.Equals(serialPort.PortName))
+                do
                 {
-                    openNewSerialPort();
-                }
-
-                env.gui.UpdateStart();
-                Send(CreateCommandFrame(env.boardId, Command.GET_INPUTS, new State[8]));
-                Receive();
-                Log();
-                Send(CreateCommandFrame(env.boardId, Command.SET_RELAYS, ProcessRelays()));
-                env.isUpdated = false;
-                Send(CreateCommandFrame(env.boardId, Command.GET_RELAYS, new State[8]));
-                Receive();
-                env.gui.UpdateStop();
-
-                // The delay comes in five slices of env.readingSpeed so that closing is noticed
-                // after one slice rather than after the whole delay.
-                for (int i = 0; i < 5; i++)
-                {
-                    Wait(env.readingSpeed);
-                    if (env.isClosing)
+                    // Reopens the port when env.comPort has been changed while the loop is running.
+                    if (!env.comPort.Equals(serialPort.PortName))
                     {
-                        break;
+                        openNewSerialPort();
                     }
-                }
-            } while (!env.isClosing);
 
-            serialPort.Close();
+                    env.gui.UpdateStart();
+                    Send(CreateCommandFrame(env.boardId, Command.GET_INPUTS, new State[8]));
+                    Receive();
+                    Log();
+                    Send(CreateCommandFrame(env.boardId, Command.SET_RELAYS, ProcessRelays()));
+                    env.isUpdated = false;
+                    Send(CreateCommandFrame(env.boardId, Command.GET_RELAYS, new State[8]));
+                    Receive();
+                    env.gui.UpdateStop();
+
+                    // The delay comes in five slices of env.readingSpeed so that closing is noticed
+                    // after one slice rather than after the whole delay.
+                    for (int i = 0; i < 5; i++)
+                    {
+                        Wait(env.readingSpeed);
+                        if (env.isClosing)
+                        {
+                            break;
+                        }
+                    }
+                } while (!env.isClosing);
+            }
+            finally
+            {
+                // Closes the port however the loop ends, also when a write or read throws.
+                serialPort.Close();
+            }
         }
 
         private void openNewSerialPort()

@@ -39,8 +39,9 @@ namespace IO_Board
             }
             catch (Exception e)
             {
-                // Any exception from worker setup or the message loop lands here, and the
-                // application then exits.
+                // Any exception from worker setup or the message loop lands here; flagging closing
+                // stops the started workers, so the application then exits.
+                env.isClosing = true;
                 MessageBox.Show(e.Message + "!\n\n" + e.InnerException, "Error");
             }
         }
