@@ -1774,7 +1774,7 @@ namespace IO_Board
             this.Name = "GUI";
             this.Text = "IO Board v0.0.2 - 2016 A. Author - dev.example";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GUI_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.GUI_Load);
             this.relay1panel.ResumeLayout(false);
             this.relay1panel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.statesReadingSpeedTrackBar)).EndInit();

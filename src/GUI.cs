@@ -63,9 +63,9 @@ namespace IO_Board
         /// <summary>
         /// Event called on form loaded.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void GUI_Load(object sender, EventArgs e)
         {
-        }//end Form1_Load
+        }//end GUI_Load
 
         //
         // BOARD ID
