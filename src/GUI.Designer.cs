@@ -160,15 +160,15 @@ namespace IO_Board
             this.logInputsCheckBox = new System.Windows.Forms.CheckBox();
             this.inputBasedKeepTimeLabel = new System.Windows.Forms.Label();
             this.inputBasedModelabel = new System.Windows.Forms.Label();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.inputBasedModePanel = new System.Windows.Forms.Panel();
             this.inputBasedModeAndRadioButton = new System.Windows.Forms.RadioButton();
             this.inputBasedModeOrRadioButton = new System.Windows.Forms.RadioButton();
             this.statesReadingSpeedValueLabel = new System.Windows.Forms.Label();
             this.statesReadingSpeedMsLabel = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.logInputsLabel = new System.Windows.Forms.Label();
             this.inputBasedKeepTimeTrackBar = new System.Windows.Forms.TrackBar();
             this.inputBasedKeepTimeValueLabel = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.inputBasedKeepTimeMsLabel = new System.Windows.Forms.Label();
             this.relay1panel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.statesReadingSpeedTrackBar)).BeginInit();
             this.relay2panel.SuspendLayout();
@@ -178,7 +178,7 @@ namespace IO_Board
             this.relay6panel.SuspendLayout();
             this.relay7panel.SuspendLayout();
             this.relay8panel.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.inputBasedModePanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.inputBasedKeepTimeTrackBar)).BeginInit();
             this.SuspendLayout();
             // 
@@ -1629,14 +1629,14 @@ namespace IO_Board
             this.inputBasedModelabel.TabIndex = 57;
             this.inputBasedModelabel.Text = "Input based mode:";
             // 
-            // panel1
+            // inputBasedModePanel
             // 
-            this.panel1.Controls.Add(this.inputBasedModeAndRadioButton);
-            this.panel1.Controls.Add(this.inputBasedModeOrRadioButton);
-            this.panel1.Location = new System.Drawing.Point(229, 408);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(203, 26);
-            this.panel1.TabIndex = 58;
+            this.inputBasedModePanel.Controls.Add(this.inputBasedModeAndRadioButton);
+            this.inputBasedModePanel.Controls.Add(this.inputBasedModeOrRadioButton);
+            this.inputBasedModePanel.Location = new System.Drawing.Point(229, 408);
+            this.inputBasedModePanel.Name = "inputBasedModePanel";
+            this.inputBasedModePanel.Size = new System.Drawing.Size(203, 26);
+            this.inputBasedModePanel.TabIndex = 58;
             // 
             // inputBasedModeAndRadioButton
             // 
@@ -1681,14 +1681,14 @@ namespace IO_Board
             this.statesReadingSpeedMsLabel.TabIndex = 60;
             this.statesReadingSpeedMsLabel.Text = "ms";
             // 
-            // label1
+            // logInputsLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(10, 449);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(59, 13);
-            this.label1.TabIndex = 61;
-            this.label1.Text = "Log inputs:";
+            this.logInputsLabel.AutoSize = true;
+            this.logInputsLabel.Location = new System.Drawing.Point(10, 449);
+            this.logInputsLabel.Name = "logInputsLabel";
+            this.logInputsLabel.Size = new System.Drawing.Size(59, 13);
+            this.logInputsLabel.TabIndex = 61;
+            this.logInputsLabel.Text = "Log inputs:";
             // 
             // inputBasedKeepTimeTrackBar
             // 
@@ -1712,27 +1712,27 @@ namespace IO_Board
             this.inputBasedKeepTimeValueLabel.Text = "10";
             this.inputBasedKeepTimeValueLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // label2
+            // inputBasedKeepTimeMsLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(191, 408);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(20, 13);
-            this.label2.TabIndex = 64;
-            this.label2.Text = "ms";
+            this.inputBasedKeepTimeMsLabel.AutoSize = true;
+            this.inputBasedKeepTimeMsLabel.Location = new System.Drawing.Point(191, 408);
+            this.inputBasedKeepTimeMsLabel.Name = "inputBasedKeepTimeMsLabel";
+            this.inputBasedKeepTimeMsLabel.Size = new System.Drawing.Size(20, 13);
+            this.inputBasedKeepTimeMsLabel.TabIndex = 64;
+            this.inputBasedKeepTimeMsLabel.Text = "ms";
             // 
             // GUI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(439, 509);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.inputBasedKeepTimeMsLabel);
             this.Controls.Add(this.inputBasedKeepTimeValueLabel);
             this.Controls.Add(this.inputBasedKeepTimeTrackBar);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.logInputsLabel);
             this.Controls.Add(this.statesReadingSpeedMsLabel);
             this.Controls.Add(this.statesReadingSpeedValueLabel);
-            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.inputBasedModePanel);
             this.Controls.Add(this.inputBasedModelabel);
             this.Controls.Add(this.inputBasedKeepTimeLabel);
             this.Controls.Add(this.logInputsCheckBox);
@@ -1792,8 +1792,8 @@ namespace IO_Board
             this.relay7panel.PerformLayout();
             this.relay8panel.ResumeLayout(false);
             this.relay8panel.PerformLayout();
-            this.panel1.ResumeLayout(false);
-            this.panel1.PerformLayout();
+            this.inputBasedModePanel.ResumeLayout(false);
+            this.inputBasedModePanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.inputBasedKeepTimeTrackBar)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -1935,14 +1935,14 @@ namespace IO_Board
         private System.Windows.Forms.CheckBox logInputsCheckBox;
         private System.Windows.Forms.Label inputBasedKeepTimeLabel;
         private System.Windows.Forms.Label inputBasedModelabel;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel inputBasedModePanel;
         private System.Windows.Forms.RadioButton inputBasedModeAndRadioButton;
         private System.Windows.Forms.RadioButton inputBasedModeOrRadioButton;
         private System.Windows.Forms.Label statesReadingSpeedValueLabel;
         private System.Windows.Forms.Label statesReadingSpeedMsLabel;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label logInputsLabel;
         private System.Windows.Forms.TrackBar inputBasedKeepTimeTrackBar;
         private System.Windows.Forms.Label inputBasedKeepTimeValueLabel;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label inputBasedKeepTimeMsLabel;
     }
 }
