@@ -155,7 +155,7 @@ namespace IO_Board
             frame[0] = 0x48;  // H
             frame[1] = 0x3A;  // :
             frame[2] = (byte)boardId;
-            frame[3] = (byte)command;
+            frame[COMMAND_TYPE_POS] = (byte)command;
             for (int i = 0; i < items.Length; i++)
             {
                 frame[4 + i] = (byte)items[i];
